@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using System.Diagnostics;
 using System.Drawing;
@@ -11,9 +10,11 @@ namespace StendK210.Tests {
     [TestFixture]
     public class SettingsTests {
         
-        // Starts the example program as a new process whose user.config lives in the given folder.
-        private static string RunExample(string dataHome, string arguments) {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "Example.exe " + arguments);
+        // Starts the example program with no arguments as a new process whose user.config lives in a new, empty folder.
+        private static string RunExampleOnFirstStart() {
+            string dataHome = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dataHome);
+            ProcessStartInfo start = new ProcessStartInfo("mono", "Example.exe");
             start.WorkingDirectory = TestContext.CurrentContext.TestDirectory;
             start.EnvironmentVariables["XDG_DATA_HOME"] = dataHome;
             start.UseShellExecute = false;
@@ -26,15 +27,9 @@ namespace StendK210.Tests {
             }
         }
         
-        private static string NewDataHome() {
-            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(path);
-            return path;
-        }
-        
         [Test]
         public void FirstStartGivesDesignerDefaults() {
-            string output = RunExample(NewDataHome(), "");
+            string output = RunExampleOnFirstStart();
             Assert.That(output, Does.Contain("portName=COM1\n").And.Contain("baudRate=19200\n").And.Contain("dataBits=8\n")
                 .And.Contain("parity=None\n").And.Contain("stopBits=One\n").And.Contain("handshaking=None\n")
                 .And.Contain("errorsview=True\n").And.Contain("wrd=False\n").And.Contain(", 9.75pt\n")
