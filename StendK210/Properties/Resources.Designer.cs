@@ -4,8 +4,8 @@ namespace StendK210.Properties {
     /// <summary>
     ///   Класс ресурса со строгой типизацией для поиска локализованных строк и пр.
     /// </summary>
-    // Этот класс создан автоматически с помощью StronglyTypedResourceBuilder
-    // класс с помощью таких средств, как ResGen или Visual Studio.
+    // Этот класс создан автоматически классом StronglyTypedResourceBuilder
+    // с помощью таких средств, как ResGen или Visual Studio.
     // Чтобы добавить или удалить член, измените файл .ResX и снова запустите ResGen
     // с параметром /str или перестройте свой проект VS.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
